@@ -24,11 +24,13 @@ public static bool isSignG ;
 
 	void Start ()
 	{
-		
+		GameServices.authenticationSucceededEvent += authenticationSucceededEvent;
+		GameServices.authenticate();
 }
 
 	void OnDisable ()
 	{
+		GameServices.authenticationSucceededEvent -= authenticationSucceededEvent;
 	}
 
 	void authenticationSucceededEvent (string param)
@@ -40,17 +42,27 @@ public  static void checkAchievments(int zombieskilled){
 		// Thresholds are tested from highest down, so a count matches only its largest tier; 60
 		// kills lands in the 50 branch.
 		if(zombieskilled>=100){
+			GameServices.unlockAchievement(ACH_5);
 		}else if(zombieskilled>=50){
+			GameServices.unlockAchievement(ACH_4);
 		}else if(zombieskilled>=20){
+			GameServices.unlockAchievement(ACH_3);
 		}else if(zombieskilled>=10){
+			GameServices.unlockAchievement(ACH_2);
 		}else if(zombieskilled>=1){
+			GameServices.unlockAchievement(ACH_1);
 		}
 		// GetInt returns 0 for a missing key, which matches none of these branches.
 		if(PlayerPrefs.GetInt(GameEnums.TotalUnlockedLevs) ==2 ){
+			GameServices.unlockAchievement(ACH_7);
 		}else if(PlayerPrefs.GetInt(GameEnums.TotalUnlockedLevs)==1){
+			GameServices.unlockAchievement(ACH_6);
 		}else if(PlayerPrefs.GetInt(GameEnums.TotalUnlockedLevs)==4){
+			GameServices.unlockAchievement(ACH_8);
 		}else if(PlayerPrefs.GetInt(GameEnums.TotalUnlockedLevs)==6){
+			GameServices.unlockAchievement(ACH_9);
 		}else if(PlayerPrefs.GetInt(GameEnums.TotalUnlockedLevs)==8){
+			GameServices.unlockAchievement(ACH_10);
 		}
 	}
 }

@@ -73,6 +73,7 @@ public class Pause: MonoBehaviour {
 							Time.timeScale = 1;
 							FPSInputController.Gamepause=false;
 							Loading.levelName="level"+Status.currentlevel;
+							Application.LoadLevel("Loading");
 						}
 		}
 	}

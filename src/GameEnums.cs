@@ -1,0 +1,3 @@
+public class GameEnums {
+	public const string TotalUnlockedLevs = "TotalUnlockedLevs";
+}

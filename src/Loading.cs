@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Loading : MonoBehaviour {
+	public static string levelName;
+
+	void Start () {
+		Application.LoadLevel(levelName);
+	}
+}
