@@ -61,6 +61,8 @@ public class Pause: MonoBehaviour {
 		{
 			if(FPSInputController.Gamepause){
 				Time.timeScale = 1;
+				FPSInputController.Gamepause=false;
+				FPSInputController.pPage.gameObject.SetActive(false);
 				if(OBMENOAdsManager.Instance){
 					OBMENOAdsManager.Instance.ShowMoreGames();
 				}

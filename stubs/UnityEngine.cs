@@ -54,7 +54,6 @@ public static class PlayerPrefs {
 	static Dictionary<string, int> values = new();
 	public static int GetInt (string key) => values.GetValueOrDefault(key);
 	public static void SetInt (string key, int value) => values[key] = value;
-	public static void DeleteKey (string key) => values.Remove(key);
 }
 
 public static class Application {

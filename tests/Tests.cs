@@ -37,7 +37,7 @@ public class Tests {
 		GameServices.authenticate();
 		Assert.False(GSConfig.isSignG);
 		GameServices.unlocked.Clear();
-		PlayerPrefs.DeleteKey(GameEnums.TotalUnlockedLevs);
+		PlayerPrefs.SetInt(GameEnums.TotalUnlockedLevs, 0);
 		GSConfig.checkAchievments(0);
 		Assert.Empty(GameServices.unlocked);
 	}
