@@ -87,7 +87,7 @@ public class Pause: MonoBehaviour {
 		// GetMouseButton stays true every frame while held, so one press reaches MovingControls
 		// repeatedly.
 		if (Input.GetMouseButton(0)) {
-			MovingControls((Vector2)Input.mousePosition); 
+			MovingControls(Input.mousePosition); 
 		}
 	}
 	
